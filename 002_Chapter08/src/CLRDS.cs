@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Runtime.Serialization;
-using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
 
