@@ -40,7 +40,6 @@ namespace Host
                 Execute(session, File.ReadAllText(args[0]));
                 SqlContext.Session = session;
                 SqlContext.Pipe = new SqlPipe(output);
-                SqlContext.TriggerContext = null;
                 Call(session, args[1], args.Length == 3 ? args[2] : null);
                 return 0;
             }
