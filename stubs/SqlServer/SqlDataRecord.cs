@@ -7,15 +7,13 @@ namespace Microsoft.SqlServer.Server
 {
     public class SqlMetaData
     {
+        /// <summary>Only the name is shown; the pipe writes every value as text.</summary>
         public SqlMetaData(string name, SqlDbType dbType)
         {
             Name = name;
-            SqlDbType = dbType;
         }
 
         public string Name { get; }
-
-        public SqlDbType SqlDbType { get; }
     }
 
     public class SqlDataRecord
