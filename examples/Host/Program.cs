@@ -144,7 +144,7 @@ namespace Host
         }
 
         /// <summary>
-        /// Runs the update with DELETED and INSERTED filled by TEMP triggers on Person.Contact,
+        /// Runs the update with DELETED and INSERTED filled by a TEMP trigger on Person.Contact,
         /// then fires trgUpdateContact with one flag per column, true where the SET clause names
         /// it, as SQLite's authorizer reports when it prepares the update, whether or not a row
         /// matches.
