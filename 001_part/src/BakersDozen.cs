@@ -31,7 +31,9 @@ public struct BakersDozen
         // Bakers dozen means that every time you order 1 dozen, you get 13
         // This code makes sure you'll have a dozen left after a group of 13 is accumilated
 
-        DonutCount += Value + (int) Value/12;
+        // A NULL row is skipped, as SUM skips it
+        if (!Value.IsNull)
+            DonutCount += Value + (int) Value/12;
     }
 
     /// <summary>

@@ -34,13 +34,13 @@ public class UserDefinedFunctions
 
         // Parse the string to a string array using ; as a delimiter
         TickerList = TickersPacked.Value.Split(';');
+        Array.Resize(ref Table, Math.Min(TickerList.Length, 3));
 
         // update the value table with the first 3 tickers
         Table[0] = new Object[2] {TickerList[0], 1};
-        // Fewer than three tickers in the packed string makes these lookups throw; tickers past
-        // the third are ignored.
-        Table[1] = new Object[2] { TickerList[1], 2 };
-        Table[2] = new Object[2] { TickerList[2], 3 };
+        // Fewer than three tickers give fewer rows; tickers past the third are ignored.
+        if (Table.Length > 1) Table[1] = new Object[2] { TickerList[1], 2 };
+        if (Table.Length > 2) Table[2] = new Object[2] { TickerList[2], 3 };
         return Table;
         
     }

@@ -92,9 +92,8 @@ public struct typBakersDozen : INullable
         }
         set
         {
-            // Zero, or any multiple of 12, is stored unchanged, so 24 stays 24 rather than
-            // becoming 24 - 24/13 = 23.
-            if (value % 12 == 0) // Only possible if the value is themostly zeroes since it's a factory cookie
+            // Zero is stored unchanged; any other count drops one per thirteen, so 24 becomes 23.
+            if (value == 0) // Only possible if the value is themostly zeroes since it's a factory cookie
                 m_RealQty = (double)value;
             else
                 m_RealQty = (double)(value) - (long)value / 13;

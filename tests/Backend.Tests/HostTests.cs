@@ -20,7 +20,7 @@ INSERT INTO Person.Contact VALUES
     (7, 1, NULL, 'Ann', NULL, 'Lee', NULL, NULL, 0, NULL, 'h1', 's1', NULL, '11111111-2222-3333-4444-555555555555', '2020-01-02 03:04:05'),
     (8, 0, 'Dr.', 'Bo', 'Q', 'Kay', 'II', 'bo@x.org', 1, '555', 'h2', 's2', '<i/>', '66666666-2222-3333-4444-555555555555', '2021-06-07 00:00:00');
 CREATE TABLE tblAggregateTest (OrderId int, Qty int);
-INSERT INTO tblAggregateTest VALUES (5, 25), (5, 12), (9, 11);
+INSERT INTO tblAggregateTest VALUES (5, 25), (5, 12), (9, 11), (9, NULL);
 CREATE TABLE tblPoint (ID int, ThePoint nvarchar(50));
 INSERT INTO tblPoint VALUES (2, '1.5:-2'), (1, NULL);";
 
@@ -65,15 +65,13 @@ INSERT INTO tblPoint VALUES (2, '1.5:-2'), (1, NULL);";
         public void FnPortfolioTableFillsTheFirstThreeTickers()
         {
             Assert.Equal("TickerSymbol\tValue\nMSFT\t1\nIBM\t2\nORCL\t3\n", Run("fnPortfolioTable", "MSFT;IBM;ORCL;SUN").Output);
-            var (code, output, error) = Run("fnPortfolioTable", "MSFT;IBM");
-            Assert.Equal((1, ""), (code, output));
-            Assert.Contains("outside the bounds", error);
+            Assert.Equal((0, "TickerSymbol\tValue\nMSFT\t1\nIBM\t2\n", ""), Run("fnPortfolioTable", "MSFT;IBM"));
         }
 
         [Fact]
         public void BakersDozenAggregatesEachOrderAcrossMerge()
         {
-            // Order 5: 25 + 2 free in the first half, 12 + 1 in the second, merged.
+            // Order 5: 25 + 2 free in the first half, 12 + 1 in the second, merged; order 9's NULL is skipped.
             Assert.Equal("OrderId\tSUM\tBakersDozen\n5\t37\t40\n9\t11\t11\n", Run("BakersDozen").Output);
         }
 

@@ -32,7 +32,7 @@ namespace Backend.Tests
             Assert.Equal(11, typBakersDozen.ParseDouble(11).AdjustedQty);
             typBakersDozen order = new typBakersDozen();
             order.AdjustedQty = 24;
-            Assert.Equal(24, order.RealQty);
+            Assert.Equal(23, order.RealQty);
             order.AdjustedQty = 27;
             Assert.Equal(25, order.RealQty);
             Assert.True(typBakersDozen.Parse(SqlString.Null).IsNull);
