@@ -94,9 +94,9 @@ public struct typBakersDozen : INullable
         {
             // Zero is stored unchanged; any other count drops one per thirteen, so 24 becomes 23.
             if (value == 0) // Only possible if the value is themostly zeroes since it's a factory cookie
-                m_RealQty = (double)value;
+                m_RealQty = value;
             else
-                m_RealQty = (double)(value) - (long)value / 13;
+                m_RealQty = value - (long)value / 13;
         }
     }
 
