@@ -817,8 +817,8 @@ namespace Chapter08 {
 			    this.columnPasswordHash.MaxLength = 40;
 			    this.columnPasswordSalt.AllowDBNull = false;
 			    this.columnPasswordSalt.MaxLength = 10;
-			    // 2147483647 is int.MaxValue, so this column has no practical length limit.
-			    this.columnAdditionalContactInfo.MaxLength = 2147483647;
+			    // int.MaxValue leaves this column no practical length limit.
+			    this.columnAdditionalContactInfo.MaxLength = int.MaxValue;
 			    this.columnrowguid.AllowDBNull = false;
 			    this.columnModifiedDate.AllowDBNull = false;
 		    }
